@@ -2,7 +2,6 @@ using SBA_CCT1._0.Views;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SDAL2;
 
 namespace SBA_CCT1._0
 {

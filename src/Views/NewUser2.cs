@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SBA_CCT1._0.Views
+{
+    public class NewUser2 : UserControl
+    {
+    }
+}
