@@ -141,7 +141,8 @@ namespace SBA_CCT1._0
         /// </summary>
         private void ReadUserNext()
         {
-            panel_Content.Controls.Clear();
+            // Disposing the page that is shown, not just removing it, frees its window handle.
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             // Every move resets the Next caption first, so only the cases that need "Configure" or
             // "Finish" set a different text.
             _next.Text = "Next >";
@@ -197,7 +198,7 @@ namespace SBA_CCT1._0
         /// </summary>
         private void ReadUserBack()
         {
-            panel_Content.Controls.Clear();
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             // Going back from the Configure step undoes that step's caption through this reset.
             _next.Text = "Next >";
 
@@ -235,7 +236,7 @@ namespace SBA_CCT1._0
         /// </summary>
         private void ReadServerNext()
         {
-            panel_Content.Controls.Clear();
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             _next.Text = "Next >";
 
             switch (lbSort.Text)
@@ -295,7 +296,7 @@ namespace SBA_CCT1._0
 
         private void ReadServerBack()
         {
-            panel_Content.Controls.Clear();
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             _next.Text = "Next >";
 
             switch (lbSort.Text)
@@ -348,7 +349,7 @@ namespace SBA_CCT1._0
         /// </summary>
         private void NewUserNext()
         {
-            panel_Content.Controls.Clear();
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             _next.Text = "Next >";
             switch (lbSort.Text)
             {
@@ -401,7 +402,7 @@ namespace SBA_CCT1._0
 
         private void NewUserBack()
         {
-            panel_Content.Controls.Clear();
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             _next.Text = "Next >";
             switch (lbSort.Text)
             {
@@ -437,7 +438,7 @@ namespace SBA_CCT1._0
         /// </summary>
         private void NewServerNext()
         {
-            panel_Content.Controls.Clear();
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             _next.Text = "Next >";
             switch (lbSort.Text)
             {
@@ -494,7 +495,7 @@ namespace SBA_CCT1._0
 
         private void NewServerBack()
         {
-            panel_Content.Controls.Clear();
+            while (panel_Content.Controls.Count > 0) panel_Content.Controls[0].Dispose();
             _next.Text = "Next >";
             switch (lbSort.Text)
             {

@@ -69,13 +69,17 @@ namespace SBA_CCT1._0.Tests
                 Assert.Equal("Next >", next.Text);
                 for (int i = 2; i < pages; i++)
                 {
+                    Control shown = wizard.panel_Content.Controls[0];
                     next.PerformClick();
+                    Assert.True(shown.IsDisposed);
                     Assert.Equal(page + i, Page(wizard));
                     Assert.Equal(i == pages - 1 ? "Configure" : "Next >", next.Text);
                 }
                 for (int i = pages - 2; i >= 1; i--)
                 {
+                    Control shown = wizard.panel_Content.Controls[0];
                     back.PerformClick();
+                    Assert.True(shown.IsDisposed);
                     Assert.Equal(page + i, Page(wizard));
                     Assert.Equal("Next >", next.Text);
                 }
