@@ -11,10 +11,10 @@ namespace SBA_CCT1._0
         /// Counts timer ticks for the simulated configuration. It is never reset, so a second run
         /// on the same form starts from the count the first run left.
         /// </summary>
-        private int ii = 0;
+        private int tickCount = 0;
         /// <summary>
-        /// Indexed by ii inside timer1_Tick. Only indices 0..3 are read before the timer stops, so
-        /// later entries are not shown by this form.
+        /// Indexed by tickCount inside timer1_Tick. Only indices 0..3 are read before the timer
+        /// stops, so later entries are not shown by this form.
         /// </summary>
         private string[] progressMessages = { "Unified CM Connection successful!", "Update callmanager successful.", "Update callmanagergroup successful.",
                             "Update conferencebridge successful.", "Update credpolicydef successful.", "Update css successful.","Please open log file "+Application.StartupPath+@"\log\201107081301.log.",
@@ -562,10 +562,10 @@ namespace SBA_CCT1._0
         }
 
         /// <summary>
-        /// Runs once per second (Interval 1000) while a Configure step is active. On each tick ii
-        /// goes up by one, and the finish branch runs on the fourth tick, when ii becomes 4. The
-        /// countdown shows 5, 4, 3, 2 on ticks with ii = 0..3, and the bar gains 20 per tick, so it
-        /// reaches 80 above its starting value before it is hidden.
+        /// Runs once per second (Interval 1000) while a Configure step is active. On each tick
+        /// tickCount goes up by one, and the finish branch runs on the fourth tick, when tickCount
+        /// becomes 4. The countdown shows 5, 4, 3, 2 on ticks with tickCount = 0..3, and the bar
+        /// gains 20 per tick, so it reaches 80 above its starting value before it is hidden.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -573,57 +573,58 @@ namespace SBA_CCT1._0
             // loaded into panel_Content must contain controls named "label2", "progressBar1",
             // "Body" and "pictureBox1". The form's own label2 sits outside panel_Content and is
             // not matched.
-            Control[] cs = panel_Content.Controls.Find("label2", true);
+            Control[] labels = panel_Content.Controls.Find("label2", true);
 
-            if (cs.Length > 0)
+            if (labels.Length > 0)
             {
-                Label label = (Label)cs[0];
-                label.Text = "Estimated " + Convert.ToString(5 - ii) + " sec";
+                Label label = (Label)labels[0];
+                label.Text = "Estimated " + Convert.ToString(5 - tickCount) + " sec";
             }
-            Control[] cs1 = panel_Content.Controls.Find("progressBar1", true);
+            Control[] progressBars = panel_Content.Controls.Find("progressBar1", true);
 
-            if (cs1.Length > 0)
+            if (progressBars.Length > 0)
             {
-                ProgressBar label = (ProgressBar)cs1[0];
-                label.Value += 20;
+                ProgressBar progressBar = (ProgressBar)progressBars[0];
+                progressBar.Value += 20;
             }
-            Control[] cs2 = panel_Content.Controls.Find("Body", true);
+            Control[] bodies = panel_Content.Controls.Find("Body", true);
 
-            if (cs2.Length > 0)
+            if (bodies.Length > 0)
             {
-                RichTextBox rtb = (RichTextBox)cs2[0];
+                RichTextBox rtb = (RichTextBox)bodies[0];
                 // A message is written only while the box is empty, so at most one entry of
-                // progressMessages, at index ii, ever appears before the final text replaces it.
+                // progressMessages, at index tickCount, ever appears before the final text replaces
+                // it.
                 if (rtb.Text.Length == 0)
-                    rtb.Text = progressMessages[ii];
+                    rtb.Text = progressMessages[tickCount];
             }
-            ii = ii + 1;
-            // The finish branch reuses cs, cs1 and cs2 from this same tick and takes element 0 of
-            // each without a length check, so it relies on the step page holding those named
-            // controls.
-            if (ii > 3)
+            tickCount = tickCount + 1;
+            // The finish branch reuses labels, progressBars and bodies from this same tick and takes
+            // element 0 of each without a length check, so it relies on the step page holding those
+            // named controls.
+            if (tickCount > 3)
             {
                 timer1.Enabled = false;
                 // Next is enabled again, and its text is already "Finish", so the next click
                 // reaches the last case of the active flow, which closes the form.
                 _next.Enabled = true;
 
-                Label label = (Label)cs[0];
+                Label label = (Label)labels[0];
                 label.Text = "Configure successful!";
-                label.Location = new System.Drawing.Point(50, 102);
+                label.Location = new Point(50, 102);
 
-                ProgressBar label1 = (ProgressBar)cs1[0];
-                label1.Visible = false;
+                ProgressBar progressBar = (ProgressBar)progressBars[0];
+                progressBar.Visible = false;
 
-                Control[] cs4 = panel_Content.Controls.Find("pictureBox1", true);
+                Control[] pictureBoxes = panel_Content.Controls.Find("pictureBox1", true);
                 
-                if (cs4.Length > 0)
+                if (pictureBoxes.Length > 0)
                 {
-                    PictureBox pic1 = (PictureBox)cs4[0];
+                    PictureBox pic1 = (PictureBox)pictureBoxes[0];
                     pic1.Visible = true;
                 }
                 
-                RichTextBox rtb = (RichTextBox)cs2[0];
+                RichTextBox rtb = (RichTextBox)bodies[0];
 
                 // Only the exact value "Server" picks the server summary. Any other DealType,
                 // including the empty default, gets the user packet text.
